@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace C__Sample;
+
+static class Program
+{
+    [STAThread]
+    static void Main()
+    {
+        Application.Run(new FormSample());
+    }
+}
